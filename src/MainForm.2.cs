@@ -1,0 +1,223 @@
+using System;
+using System.Windows.Forms;
+
+namespace x264gui
+{
+	public partial class MainForm : System.Windows.Forms.Form
+	{
+		private void IDC_CB_PRESET_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			int index = IDC_CB_PRESET.SelectedIndex;
+			// 範囲チェック
+			if (_preset_is2Pass.Count > index)
+			{
+				if ((int)_preset_is2Pass[index] != 0)
+				{
+					IDC_CB_2PASS.Enabled = true;
+				}
+				else
+				{
+					// Uncheck before disabling so a preset without two-pass never leaves a hidden,
+					// still-checked two-pass flag behind.
+					IDC_CB_2PASS.Checked = false;
+					IDC_CB_2PASS.Enabled = false;
+				}
+			}
+		}
+
+		private void IDC_TX_NERO_TextChanged(object sender, EventArgs e)
+		{
+			int index = IDC_CB_SMODE.SelectedIndex;
+			// The Nero path is stored in the slot of the current sound mode, so each mode keeps
+			// its own executable path; SelectedIndex must be valid here.
+			_setting_exePath[index] = IDC_TX_NERO.Text;
+		}
+
+		private void IDC_BT_MUX_MP4_Click(object sender, EventArgs e)
+		{
+			OpenFileDialog dialog = IDC_DG_OPEN;
+			string filemask = _mp4MuxerName;
+
+			// The muxer file name serves as both label and mask, so the dialog lists only files
+			// with exactly that name.
+			dialog.Filter = ("Muxer (" + filemask + ")|" + filemask);
+			dialog.FileName = _mp4MuxerName;
+
+			if (dialog.ShowDialog(this) == DialogResult.OK)
+			{
+				IDC_TX_MUX_MP4.Text = dialog.FileName;
+			}
+		}
+
+		private void IDC_TX_MUX_MP4_TextChanged(object sender, EventArgs e)
+		{
+			// The path follows every text edit, so typing a path by hand works the same as
+			// browsing.
+			_mp4MuxerPath = IDC_TX_MUX_MP4.Text;
+		}
+
+		private void IDC_BT_MUX_MKV_Click(object sender, EventArgs e)
+		{
+			OpenFileDialog dialog = IDC_DG_OPEN;
+			string filemask = _mkvMuxerName;
+
+			dialog.Filter = ("Muxer (" + filemask + ")|" + filemask);
+			dialog.FileName = _mkvMuxerName;
+
+			if (dialog.ShowDialog(this) == DialogResult.OK)
+			{
+				IDC_TX_MUX_MKV.Text = dialog.FileName;
+			}
+		}
+
+		private void IDC_TX_MUX_MKV_TextChanged(object sender, EventArgs e)
+		{
+			_mkvMuxerPath = IDC_TX_MUX_MKV.Text;
+		}
+
+		private void IDC_CB_2PASS_CheckedChanged(object sender, EventArgs e)
+		{
+			// Audio mode is only switched when piping is available; otherwise the radio buttons
+			// are left as they are.
+			if (_isPipeEnable)
+			{
+				// パス数によって音声エンコードのやり方を変更
+				if (IDC_CB_2PASS.Checked)
+				{
+					// Two-pass runs the encoder twice, so audio is forced to WAV and piping is
+					// blocked until two-pass is cleared.
+					IDC_RD_PIPE.Enabled = false;
+					
+					IDC_RD_PIPE.Checked = false;
+					IDC_RD_WAV.Checked = true;
+				}
+				else
+				{
+					IDC_RD_PIPE.Enabled = true;
+
+					IDC_RD_PIPE.Checked = true;
+					IDC_RD_WAV.Checked = false;
+				}
+			}
+		}
+
+		/// <summary>
+		/// Every control that affects the command line is wired to ChangeArgs; a new option control
+		/// must be added here or the shown arguments go stale.
+		/// </summary>
+		private void setAllChangeEventsForArgs()
+		{
+			// レートコントロール
+			IDC_CB_BITRATEMODE.SelectedIndexChanged += ChangeArgs;
+			IDC_TX_QUALITY.TextChanged += ChangeArgs;
+			IDC_CB_NUL.CheckedChanged += ChangeArgs;
+			IDC_TX_STATUS.TextChanged += ChangeArgs;
+			// QP
+			IDC_TX_IPRATIO.TextChanged += ChangeArgs;
+			IDC_TX_PBRATIO.TextChanged += ChangeArgs;
+			IDC_TX_CURVECOMP.TextChanged += ChangeArgs;
+			IDC_TX_QPMIN.TextChanged += ChangeArgs;
+			IDC_TX_QPMAX.TextChanged += ChangeArgs;
+			IDC_TX_QPSTEP.TextChanged += ChangeArgs;
+			IDC_TX_SCENECUT.TextChanged += ChangeArgs;
+			IDC_TX_KEYINTMIN.TextChanged += ChangeArgs;
+			IDC_TX_KEYINTMAX.TextChanged += ChangeArgs;
+			// ブロック分割
+			IDC_CB_DCT8X8.CheckedChanged += ChangeArgs;
+			IDC_CB_P8X8.CheckedChanged += ChangeArgs;
+			IDC_CB_B8X8.CheckedChanged += ChangeArgs;
+			IDC_CB_P4X4.CheckedChanged += ChangeArgs;
+			IDC_CB_I8X8.CheckedChanged += ChangeArgs;
+			IDC_CB_I4X4.CheckedChanged += ChangeArgs;
+			// Bフレーム
+			IDC_NM_BFRAME.ValueChanged += ChangeArgs;
+			IDC_TX_BBIAS.TextChanged += ChangeArgs;
+			IDC_CB_BREFS.CheckedChanged += ChangeArgs;
+			IDC_CB_WBPRED.CheckedChanged += ChangeArgs;
+			IDC_CB_BADAPT.SelectedIndexChanged += ChangeArgs;
+			IDC_CB_DIRECTPRED.SelectedIndexChanged += ChangeArgs;
+			IDC_CB_DIRECTPRED8x8.SelectedIndexChanged += ChangeArgs;
+			// 動き推定・分析
+			IDC_CB_SUBPEL.SelectedIndexChanged += ChangeArgs;
+			IDC_CB_ME_METHOD.SelectedIndexChanged += ChangeArgs;
+			IDC_NM_MERANGE.ValueChanged += ChangeArgs;
+			IDC_NM_REFFRAMES.ValueChanged += ChangeArgs;
+			IDC_CB_CHROMAME.CheckedChanged += ChangeArgs;
+			IDC_CB_MIXEDREF.CheckedChanged += ChangeArgs;
+			// VUI
+			IDC_TX_SAR_W.TextChanged += ChangeArgs;
+			IDC_TX_SAR_H.TextChanged += ChangeArgs;
+			// エンコの設定
+			IDC_TX_THREAD.TextChanged += ChangeArgs;
+			IDC_CB_CABAC.CheckedChanged += ChangeArgs;
+			IDC_CB_TRELLIS.SelectedIndexChanged += ChangeArgs;
+			IDC_TX_NR.TextChanged += ChangeArgs;
+			IDC_CB_LOOPFILTER.CheckedChanged += ChangeArgs;
+			IDC_TX_INLOOP_A.TextChanged += ChangeArgs;
+			IDC_TX_INLOOP_B.TextChanged += ChangeArgs;
+			IDC_CB_INTERLACED.CheckedChanged += ChangeArgs;
+			IDC_CB_MATRIX.SelectedIndexChanged += ChangeArgs;
+			IDC_CB_FASTPSKIP.CheckedChanged += ChangeArgs;
+			IDC_CB_DCT_DECIMATE.CheckedChanged += ChangeArgs;
+			IDC_CB_AQ_MODE.SelectedIndexChanged += ChangeArgs;
+			IDC_NM_AQ_STR.ValueChanged += ChangeArgs;
+			IDC_NM_PSYRD1.ValueChanged += ChangeArgs;
+			IDC_NM_PSYRD2.ValueChanged += ChangeArgs;
+			IDC_CB_PROGRESS.CheckedChanged += ChangeArgs;
+			IDC_CB_CMDONLY.CheckedChanged += ChangeArgs;
+		}
+
+		/// <summary>
+		/// Each extra-mux option only makes sense with its container; clearing the container also
+		/// clears the option.
+		/// </summary>
+		private void IDC_CB_MUX_ALL_CheckedChanged(object sender, EventArgs e)
+		{
+			// MP4
+			if (IDC_CB_MUX_MP4.Checked)
+			{
+				IDC_CB_MUX_EX_MP4.Enabled = true;
+			}
+			else
+			{
+				IDC_CB_MUX_EX_MP4.Enabled = false;
+				IDC_CB_MUX_EX_MP4.Checked = false;
+			}
+
+			// MKV
+			if (IDC_CB_MUX_MKV.Checked)
+			{
+				IDC_CB_MUX_EX_MKV.Enabled = true;
+			}
+			else
+			{
+				IDC_CB_MUX_EX_MKV.Enabled = false;
+				IDC_CB_MUX_EX_MKV.Checked = false;
+			}
+		}
+
+		private void IDC_CB_AUTOPASS_CheckedChanged(object sender, EventArgs e)
+		{
+			IDC_NM_AUTOPASS.Enabled = IDC_CB_AUTOPASS.Checked;
+		}
+
+		protected override void Dispose( bool disposing )
+		{
+			if( disposing )
+			{
+				try
+				{
+					// ExitTemp runs only on explicit disposal; the finally makes sure the base
+					// form is disposed even if it throws.
+					ExitTemp();
+				}
+				finally
+				{
+					base.Dispose( true );
+				}
+				return;
+			}
+			base.Dispose( false );
+		}
+    }
+}
