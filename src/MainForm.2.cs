@@ -1,10 +1,73 @@
 using System;
+using System.IO;
+using System.Text;
+using System.Collections;
 using System.Windows.Forms;
+using IniParser;
+using IniParser.Model;
 
 namespace x264gui
 {
 	public partial class MainForm : System.Windows.Forms.Form
 	{
+		// x264gui.ini (アセンブリと同じフォルダ)
+		private static readonly String iniPath = Path.Combine(Path.GetDirectoryName(typeof(MainForm).Assembly.Location), "x264gui.ini");
+		private IniData _ini;
+
+		// 音声エンコーダ (x264gui.ini の [AUDIOn] の順)
+		private ArrayList _setting_exeName = new ArrayList();
+		private ArrayList _setting_exePath = new ArrayList();
+		// 選択中のエンコーダのプリセットが2passを使えるか (int)
+		private ArrayList _preset_is2Pass = new ArrayList();
+		private bool _isPipeEnable;
+
+		// Muxer (x264gui.ini の [MP4] [MKV])
+		private String _mp4MuxerName;
+		private String _mp4MuxerPath;
+		private String _mkvMuxerName;
+		private String _mkvMuxerPath;
+
+		/// <summary> 音声エンコーダの選択:実行ファイル名、パス、プリセット、パイプ可否を表示する </summary>
+		private void IDC_CB_SMODE_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			int index = IDC_CB_SMODE.SelectedIndex;
+			KeyDataCollection audio = _ini["AUDIO" + index];
+
+			IDC_LB_NERO.Text = _setting_exeName[index] + " の指定";
+			IDC_TX_NERO.Text = (String)_setting_exePath[index];
+
+			IDC_CB_PRESET.Items.Clear();
+			_preset_is2Pass.Clear();
+			for (int i = 0; audio.ContainsKey("preset" + i); i++)
+			{
+				_preset_is2Pass.Add(audio["2pass" + i] == "1" ? 1 : 0);
+				IDC_CB_PRESET.Items.Add(audio["preset" + i]);
+			}
+			if (IDC_CB_PRESET.Items.Count != 0)
+				IDC_CB_PRESET.SelectedIndex = 0;
+
+			// パイプを使えないエンコーダはWAV
+			_isPipeEnable = (audio["pipe"] == "1");
+			IDC_RD_PIPE.Enabled = _isPipeEnable;
+			if (!_isPipeEnable)
+				IDC_RD_WAV.Checked = true;
+		}
+
+		/// <summary> 終了時:設定されたパスを x264gui.ini へ書き戻す </summary>
+		private void ExitTemp()
+		{
+			for (int i = 0; i < _setting_exePath.Count; i++)
+			{
+				_ini["AUDIO" + i]["path"] = (String)_setting_exePath[i];
+			}
+			if (_mp4MuxerName != null)
+				_ini["MP4"]["path"] = _mp4MuxerPath;
+			if (_mkvMuxerName != null)
+				_ini["MKV"]["path"] = _mkvMuxerPath;
+
+			new FileIniDataParser().WriteFile(iniPath, _ini, Encoding.UTF8);
+		}
+
 		private void IDC_CB_PRESET_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			int index = IDC_CB_PRESET.SelectedIndex;
