@@ -71,8 +71,8 @@ namespace x264gui
 		private void IDC_CB_PRESET_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			int index = IDC_CB_PRESET.SelectedIndex;
-			// 範囲チェック
-			if (_preset_is2Pass.Count > index)
+			// 範囲チェック (-1 は未選択)
+			if (index >= 0 && _preset_is2Pass.Count > index)
 			{
 				if ((int)_preset_is2Pass[index] != 0)
 				{
@@ -228,6 +228,9 @@ namespace x264gui
 			IDC_NM_PSYRD2.ValueChanged += ChangeArgs;
 			IDC_CB_PROGRESS.CheckedChanged += ChangeArgs;
 			IDC_CB_CMDONLY.CheckedChanged += ChangeArgs;
+			// CLI MODE
+			IDC_TX_CMD.TextChanged += ChangeArgs;
+			IDC_CB_NUL2.CheckedChanged += ChangeArgs;
 		}
 
 		/// <summary>

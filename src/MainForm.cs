@@ -359,6 +359,9 @@ namespace x264gui
 		{
 			// Layout is suspended while all tabs are removed and re-added, which keeps the tab
 			// order fixed. Command-only mode shows only the last two pages.
+			// The focus moves to the tab control first: a focused control inside a removed page
+			// would otherwise pass the focus on into a page that is gone.
+			IDC_TAB.Focus();
 			IDC_TAB.SuspendLayout();
 			IDC_TAB.Controls.Clear ();
 

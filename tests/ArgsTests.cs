@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using x264gui;
@@ -32,11 +33,31 @@ public unsafe class ArgsTests : FormTest
 		string last = shown.Text;
 		Get<TextBox>(form, "IDC_TX_QPMIN").Text = "";
 		Assert.Equal(last, shown.Text);
-		Get<TextBox>(form, "IDC_TX_QPMIN").Text = "12";
+		form.Dispose();
+	}
 
-		// コマンドのみモード
-		Get<ToolStripButton>(form, "IDC_CB_CMDONLY").Checked = true;
-		Assert.Equal("--preset slow --output nul", shown.Text);
+	[Fact]
+	public void CliModeSwitchesPagesWhereverTheFocusIsAndShowsTheCommand()
+	{
+		SetString(rec->cmd, "--crf 18 --ref 3");
+		MainForm form = Open();
+		TabControl tab = Get<TabControl>(form, "IDC_TAB");
+		ToolStripButton cli = Get<ToolStripButton>(form, "IDC_CB_CMDONLY");
+		TextBox shown = Get<TextBox>(form, "IDC_TX_CMDPRINT");
+		Assert.True(Get<TextBox>(form, "IDC_TX_QUALITY").Focus());
+
+		cli.Checked = true;
+		Assert.Equal(new[] { "tabPage6", "tabPage7" }, tab.TabPages.Cast<TabPage>().Select(p => p.Name));
+		Assert.Equal("--crf 18 --ref 3", shown.Text);
+		Get<TextBox>(form, "IDC_TX_CMD").Text = "--crf 18 --ref 3 --bframes 5";
+		Assert.Equal("--crf 18 --ref 3 --bframes 5", shown.Text);
+		Get<CheckBox>(form, "IDC_CB_NUL2").Checked = true;
+		Assert.Equal("--crf 18 --ref 3 --bframes 5 --output nul", shown.Text);
+
+		Assert.True(Get<CheckBox>(form, "IDC_CB_NUL2").Focus());
+		cli.Checked = false;
+		Assert.Equal(7, tab.TabPages.Count);
+		Assert.True(form.Visible);
 		form.Dispose();
 	}
 

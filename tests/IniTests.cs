@@ -51,6 +51,13 @@ public unsafe class IniTests : FormTest
 		Assert.False(twoPass.Enabled);
 		Assert.True(Get<RadioButton>(form, "IDC_RD_PIPE").Checked);
 		form.Dispose();
+
+		// プリセット未選択 (-1) の設定も開ける
+		rec->preset = -1;
+		form = Open();
+		Assert.True(form.Visible);
+		Assert.Equal(-1, Get<ComboBox>(form, "IDC_CB_PRESET").SelectedIndex);
+		form.Dispose();
 	}
 
 	[Fact]
