@@ -214,11 +214,13 @@ namespace x264gui
 		{
 			TextBox tb = (TextBox)sender;
 			int d;
-			bool result = int.TryParse(tb.Text, out d);
+			float f;
+			// 品質欄は量子化量以外(f_bitrate, f_rf_constant)なら小数も可
+			bool result = int.TryParse(tb.Text, out d) || (tb == IDC_TX_QUALITY && IDC_CB_BITRATEMODE.SelectedIndex != 1 && float.TryParse(tb.Text, out f));
 			if(result == false)
 			{
-				// Cancelling keeps focus in the box until its text parses as an integer, as
-				// setFormToParam's int.Parse needs. Negatives are accepted, fractions are not.
+				// Cancelling keeps focus in the box until its text parses as setFormToParam's
+				// int.Parse (or, for a float quality, float.Parse) needs. Negatives are accepted.
 				e.Cancel = true;
 			}
 		}
@@ -490,10 +492,10 @@ namespace x264gui
 				case 2: // 品質基準VBR
 				{
 					prm->x264Param.rc.i_rc_method = X264_RC_CRF;
-					prm->x264Param.rc.f_rf_constant = int.Parse(IDC_TX_QUALITY.Text);
+					prm->x264Param.rc.f_rf_constant = float.Parse(IDC_TX_QUALITY.Text);
 					break;
 				}
-				case 3: // 自動2pass
+				case 3: // 1st PASS (自動2pass): 統計を書き出すのみ
 				{
 					prm->x264Param.rc.b_stat_read = 0;
 					prm->x264Param.rc.b_stat_write = 1;
@@ -502,16 +504,16 @@ namespace x264gui
 					prm->x264Param.rc.f_rate_tolerance = 4.0f;
 
 					prm->x264Param.rc.i_rc_method = X264_RC_CRF;
-					prm->x264Param.rc.f_rf_constant = int.Parse(IDC_TX_QUALITY.Text);
+					prm->x264Param.rc.f_rf_constant = float.Parse(IDC_TX_QUALITY.Text);
 					break;
 				}
-				case 4: // 2pass1st
+				case 4: // Nth PASS: 1st PASS の統計を読み、書き直す
 				{
 					prm->x264Param.rc.b_stat_read = 1;
 					prm->x264Param.rc.b_stat_write = 1;
 
 					prm->x264Param.rc.i_rc_method = X264_RC_CRF;
-					prm->x264Param.rc.f_rf_constant = int.Parse(IDC_TX_QUALITY.Text);
+					prm->x264Param.rc.f_rf_constant = float.Parse(IDC_TX_QUALITY.Text);
 					break;
 				 }
 			}

@@ -87,6 +87,27 @@ public unsafe class RecordTests : FormTest
 	}
 
 	[Fact]
+	public void AFractionalCrfIsStored()
+	{
+		rec->curBitrateMode = 3;	// 品質基準VBR
+		rec->x264Param.rc.i_rc_method = 1;	// X264_RC_CRF
+		rec->x264Param.rc.f_rf_constant = 18.5f;
+		Click(Get<Button>(Open(), "IDC_BT_OK"));
+		Assert.Equal(18.5f, rec->x264Param.rc.f_rf_constant);
+
+		MainForm form = Open();
+		Get<ComboBox>(form, "IDC_CB_BITRATEMODE").SelectedIndex = 4;
+		TextBox quality = Get<TextBox>(form, "IDC_TX_QUALITY");
+		quality.Focus();
+		quality.Text = "20.5";
+
+		Click(Get<Button>(form, "IDC_BT_OK"));
+
+		Assert.True(form.IsDisposed);
+		Assert.Equal(20.5f, rec->x264Param.rc.f_rf_constant);
+	}
+
+	[Fact]
 	public void StringsAreStoredAsShiftJisCutToTheirField()
 	{
 		MainForm form = Open();
