@@ -56,7 +56,7 @@ namespace x264gui
 				IDC_BT_V_PRESET.DropDownItems.Add(_ini["VIDEO" + i]["name"]).Tag = _ini["VIDEO" + i]["cmd"];
 			}
 
-			setToolTipTest();
+			setToolTipText();
 			setParamToForm(Module1.jc);
 			setParamToFormExt(Module1.jc);
 			SettingChangeEvents(sender, e);
@@ -742,7 +742,7 @@ namespace x264gui
 		}
 
 		/// tooltip文字列
-		void setToolTipTest()
+		void setToolTipText()
 		{
 			// This control uses its own ToolTipText property rather than the shared tooltip
 			// component.
