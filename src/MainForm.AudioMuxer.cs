@@ -90,20 +90,18 @@ namespace x264gui
 
 		private void IDC_TX_NERO_TextChanged(object sender, EventArgs e)
 		{
-			int index = IDC_CB_SMODE.SelectedIndex;
 			// The Nero path is stored in the slot of the current sound mode, so each mode keeps
 			// its own executable path; SelectedIndex must be valid here.
-			_setting_exePath[index] = IDC_TX_NERO.Text;
+			_setting_exePath[IDC_CB_SMODE.SelectedIndex] = IDC_TX_NERO.Text;
 		}
 
 		private void IDC_BT_MUX_MP4_Click(object sender, EventArgs e)
 		{
 			OpenFileDialog dialog = IDC_DG_OPEN;
-			string filemask = _mp4MuxerName;
 
 			// The muxer file name serves as both label and mask, so the dialog lists only files
 			// with exactly that name.
-			dialog.Filter = ("Muxer (" + filemask + ")|" + filemask);
+			dialog.Filter = "Muxer (" + _mp4MuxerName + ")|" + _mp4MuxerName;
 			dialog.FileName = _mp4MuxerName;
 
 			if (dialog.ShowDialog(this) == DialogResult.OK)
@@ -122,9 +120,8 @@ namespace x264gui
 		private void IDC_BT_MUX_MKV_Click(object sender, EventArgs e)
 		{
 			OpenFileDialog dialog = IDC_DG_OPEN;
-			string filemask = _mkvMuxerName;
 
-			dialog.Filter = ("Muxer (" + filemask + ")|" + filemask);
+			dialog.Filter = "Muxer (" + _mkvMuxerName + ")|" + _mkvMuxerName;
 			dialog.FileName = _mkvMuxerName;
 
 			if (dialog.ShowDialog(this) == DialogResult.OK)

@@ -228,22 +228,19 @@ namespace x264gui
 		// TrackBar変更イベント:BフレームバイアスTBをテキストボックスに連動させる
 		private void IDC_TB_BBIASSLIDER_ValueChanged(object sender, EventArgs e)
 		{
-			int value = IDC_TB_BBIASSLIDER.Value;
-			IDC_TX_BBIAS.Text = value.ToString();
+			IDC_TX_BBIAS.Text = IDC_TB_BBIASSLIDER.Value.ToString();
 		}
 
 		// TrackBar変更イベント:deblock α を テキストボックスに連動させる
 		private void IDC_TB_INLOOP_A_ValueChanged(object sender, EventArgs e)
 		{
-			int value = IDC_TB_INLOOP_A.Value;
-			IDC_TX_INLOOP_A.Text = value.ToString();
+			IDC_TX_INLOOP_A.Text = IDC_TB_INLOOP_A.Value.ToString();
 		}
 
 		// TrackBar変更イベント:deblock β を テキストボックスに連動させる
 		private void IDC_TB_INLOOP_B_ValueChanged(object sender, EventArgs e)
 		{
-			int value = IDC_TB_INLOOP_B.Value;
-			IDC_TX_INLOOP_B.Text = value.ToString();
+			IDC_TX_INLOOP_B.Text = IDC_TB_INLOOP_B.Value.ToString();
 		}
 
 		// ComboBox変更イベント:ビットレートモードに品質ラベル、スライダーの範囲、自動マルチパスを合わせる
